@@ -522,5 +522,79 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             return @__ctrl;
         }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Button __BuildControlbtnSubmit() {
+            System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Button();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "btnSubmit";
+            @__ctrl.Text = "Submit";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
+            @__ctrl.ID = "form1";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n<table><tr><td>"));
+            @__parser.AddParsedSubObject(this.__BuildControl__control248());
+            @__parser.AddParsedSubObject(this.__BuildControltxtestm_qnty());
+            @__parser.AddParsedSubObject(this.__BuildControl__control249());
+            @__parser.AddParsedSubObject(this.__BuildControlCompareValidator2());
+            @__parser.AddParsedSubObject(this.__BuildControl__control250());
+            @__parser.AddParsedSubObject(this.__BuildControltxtestm_qnty_daily());
+            @__parser.AddParsedSubObject(this.__BuildControl__control251());
+            @__parser.AddParsedSubObject(this.__BuildControlCompareValidator12());
+            @__parser.AddParsedSubObject(this.__BuildControl__control252());
+            @__parser.AddParsedSubObject(this.__BuildControltxtref());
+            @__parser.AddParsedSubObject(this.__BuildControl__control253());
+            @__parser.AddParsedSubObject(this.__BuildControltxtqnty_prcd_ontheday_goodearth());
+            @__parser.AddParsedSubObject(this.__BuildControl__control254());
+            @__parser.AddParsedSubObject(this.__BuildControlCompareValidator5());
+            @__parser.AddParsedSubObject(this.__BuildControl__control255());
+            @__parser.AddParsedSubObject(this.__BuildControltxtqnty_prcd_ontheday_rdf());
+            @__parser.AddParsedSubObject(this.__BuildControl__control256());
+            @__parser.AddParsedSubObject(this.__BuildControlCompareValidator6());
+            @__parser.AddParsedSubObject(this.__BuildControl__control257());
+            @__parser.AddParsedSubObject(this.__BuildControltxtqnty_prcd_tilldate_inert());
+            @__parser.AddParsedSubObject(this.__BuildControl__control258());
+            @__parser.AddParsedSubObject(this.__BuildControlCompareValidator3());
+            @__parser.AddParsedSubObject(this.__BuildControl__control259());
+            @__parser.AddParsedSubObject(this.__BuildControltxtqnty_prcd_tilldate_goodearth());
+            @__parser.AddParsedSubObject(this.__BuildControl__control260());
+            @__parser.AddParsedSubObject(this.__BuildControlCompareValidator4());
+            @__parser.AddParsedSubObject(this.__BuildControl__control261());
+            @__parser.AddParsedSubObject(this.__BuildControltxtqnty_prcd_tilldate_rdf());
+            @__parser.AddParsedSubObject(this.__BuildControl__control262());
+            @__parser.AddParsedSubObject(this.__BuildControlCompareValidator7());
+            @__parser.AddParsedSubObject(this.__BuildControl__control263());
+            @__parser.AddParsedSubObject(this.__BuildControltxtqnty_disposd_ontheday_inert());
+            @__parser.AddParsedSubObject(this.__BuildControl__control264());
+            @__parser.AddParsedSubObject(this.__BuildControlCompareValidator8());
+            @__parser.AddParsedSubObject(this.__BuildControl__control265());
+            @__parser.AddParsedSubObject(this.__BuildControltxtqnty_disposd_ontheday_goodearth());
+            @__parser.AddParsedSubObject(this.__BuildControl__control266());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td></tr></table>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlbtnSubmit());
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControlTree(dataentrysclplanlegacywaste_detailedit_aspx @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<!DOCTYPE html>\r\n<html>\r\n<body>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlform1());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n"));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.__BuildControlTree(this);
+        }
     }
 }
