@@ -63,6 +63,7 @@ public class PageTests : IClassFixture<Site>
     public async Task SubmittingShowsTheNumberCheckBesideTheBadBoxAlone()
     {
         var html = await site.Http.GetStringAsync(Site.Url);
+        Assert.Contains("<input type=\"submit\" name=\"btnSubmit\" value=\"Submit\" id=\"btnSubmit\" />", html);
         var form = new Dictionary<string, string> {
             ["__VIEWSTATE"] = Hidden(html, "__VIEWSTATE"), ["__EVENTVALIDATION"] = Hidden(html, "__EVENTVALIDATION"),
             ["btnSubmit"] = "Submit", ["txtqnty_disposd_ontheday_inert"] = "12a", ["txtqnty_prcd_tilldate_rdf"] = "12.5" };
