@@ -25,7 +25,7 @@ public sealed class Site : IDisposable
         {
             try { if (Http.GetAsync(Url).Result.IsSuccessStatusCode) return; }
             catch (AggregateException) when (DateTime.Now < deadline) { }
-            if (DateTime.Now > deadline) throw new TimeoutException("./serve did not serve the page");
+            if (DateTime.Now > deadline) { Dispose(); throw new TimeoutException("./serve did not serve the page"); }
             Thread.Sleep(500);
         }
     }
