@@ -24,7 +24,7 @@ public sealed class Site : IDisposable
         while (true)
         {
             try { if (Http.GetAsync(Url).Result.IsSuccessStatusCode) return; }
-            catch (AggregateException) when (DateTime.Now < deadline) { }
+            catch (AggregateException) { }
             if (DateTime.Now > deadline) { Dispose(); throw new TimeoutException("./serve did not serve the page"); }
             Thread.Sleep(500);
         }
